@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
 using System.Data;
 using SecureLibrary;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace DescargaCFDiWeb
 {

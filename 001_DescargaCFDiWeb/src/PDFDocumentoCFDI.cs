@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Text;
 using System.Data;
 using System.Xml.Linq;
-using DevExpress.XtraPdfViewer;
 using Cynovex;
 
 namespace DescargaCFDiWeb
@@ -30,7 +29,7 @@ namespace DescargaCFDiWeb
         private String _serie;
         private String _folio;
         private String _selloCFD;
-        private string RUTA_LOGO = string.Format("{0}\\img\\jallator.png", Path.GetDirectoryName(Assembly.GetEntryAssembly().Location));
+        private string RUTA_LOGO = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "img", "jallator.png");
         private string RUTA_REPORTE = string.Format("{0}\\Reportes\\TemplateFacturaJallator.repx", Path.GetDirectoryName(Assembly.GetEntryAssembly().Location));
         private string RUTA_ESQUEMAS = string.Format("{0}\\xsd", Path.GetDirectoryName(Assembly.GetEntryAssembly().Location));
         /// <summary>
@@ -93,6 +92,7 @@ namespace DescargaCFDiWeb
                     _pdfDocumento = new DescargaCFDiWeb.Reportes.CFDi33();
                 }
                 _pdfDocumento.RequestParameters = false;
+                AgregaParametrosAdicionalesReporte();
                 
                 DevExpress.XtraReports.UI.XRTableRow encabezadoFactura = (DevExpress.XtraReports.UI.XRTableRow)_pdfDocumento.FindControl("EncabezadoFechaElabFacturaSerie", true);
                 if (encabezadoFactura != null)

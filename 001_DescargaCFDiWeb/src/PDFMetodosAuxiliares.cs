@@ -52,7 +52,7 @@ namespace DescargaCFDiWeb
                 parteEntera = parteEntera.Insert(0, "0");
 
             while (partedecimal.Length < 6)
-                partedecimal = partedecimal.Insert(0, "0");
+                partedecimal = partedecimal.Insert(partedecimal.Length, "0");
 
             total = string.Format("{0}.{1}", parteEntera, partedecimal);
 

@@ -21,7 +21,7 @@ namespace DescargaCFDiWeb
         private const String NsNomina12 = "http://www.sat.gob.mx/nomina12";
         private const String NsTimbreFiscal = "http://www.sat.gob.mx/TimbreFiscalDigital";
 
-        private String RUTA_LOGO = string.Format("{0}\\img\\jallator.png", Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location));
+        private String RUTA_LOGO = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location), "img", "jallator.png");
         private String RUTA_REPORTE = string.Format("{0}\\Reportes\\Nomina.repx", Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location));
         private String RUTA_REPORTEV12 = string.Format("{0}\\Reportes\\NominaV12.repx", Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location));
         private string _rutaReporte;
@@ -90,8 +90,9 @@ namespace DescargaCFDiWeb
 
         private bool _esNomina12;
 
-        public PDFNomina(string strXML)
+        public PDFNomina(string strXML, string pathToSavePdf = null)
         {
+            this.pathToSavePdf = pathToSavePdf;
             datosNomina = new DataSet();
 
             // Trimming removes whitespace before the XML declaration, which ReadXml would reject.

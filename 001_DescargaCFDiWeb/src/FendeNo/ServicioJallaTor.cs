@@ -782,5 +782,77 @@ namespace DescargaCFDiWeb.FendeNo {
         
         /// <remarks/>
         public event MuestraEmpleadosCompletedEventHandler MuestraEmpleadosCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetConfiguracion", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetConfiguracion() {
+            object[] results = this.Invoke("GetConfiguracion", new object[0]);
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetConfiguracionAsync() {
+            this.GetConfiguracionAsync(null);
+        }
+        
+        /// <remarks/>
+        public void GetConfiguracionAsync(object userState) {
+            if ((this.GetConfiguracionOperationCompleted == null)) {
+                this.GetConfiguracionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetConfiguracionOperationCompleted);
+            }
+            this.InvokeAsync("GetConfiguracion", new object[0], this.GetConfiguracionOperationCompleted, userState);
+        }
+        
+        private void OnGetConfiguracionOperationCompleted(object arg) {
+            if ((this.GetConfiguracionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetConfiguracionCompleted(this, new GetConfiguracionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ObtenPublicidadPorEmpresa", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PublicidadJallator[] ObtenPublicidadPorEmpresa() {
+            object[] results = this.Invoke("ObtenPublicidadPorEmpresa", new object[0]);
+            return ((PublicidadJallator[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ObtenPublicidadPorEmpresaAsync() {
+            this.ObtenPublicidadPorEmpresaAsync(null);
+        }
+        
+        /// <remarks/>
+        public void ObtenPublicidadPorEmpresaAsync(object userState) {
+            if ((this.ObtenPublicidadPorEmpresaOperationCompleted == null)) {
+                this.ObtenPublicidadPorEmpresaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObtenPublicidadPorEmpresaOperationCompleted);
+            }
+            this.InvokeAsync("ObtenPublicidadPorEmpresa", new object[0], this.ObtenPublicidadPorEmpresaOperationCompleted, userState);
+        }
+        
+        private void OnObtenPublicidadPorEmpresaOperationCompleted(object arg) {
+            if ((this.ObtenPublicidadPorEmpresaCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObtenPublicidadPorEmpresaCompleted(this, new ObtenPublicidadPorEmpresaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
