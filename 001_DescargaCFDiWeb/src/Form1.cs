@@ -163,12 +163,13 @@ namespace DescargaCFDiWeb
                 foreach (DocumentoCFDI documento in delPeriodo)
                 {
                     XElement comprobante = XElement.Parse(documento.XML);
-                    string serie = Atributo(comprobante, "serie") ?? "";
-                    string folio = Atributo(comprobante, "folio") ?? "";
+                    string serie, folio;
                     byte[] pdf;
                     if (comprobante.Descendants().Any(x => x.Name.LocalName == "Nomina"))
                     {
                         pdf = Herramientas.Descomprimir(new PDFNomina(documento.XML).GenerarBytesNomina());
+                        serie = Atributo(comprobante, "serie") ?? "";
+                        folio = Atributo(comprobante, "folio") ?? "";
                     }
                     else
                     {
