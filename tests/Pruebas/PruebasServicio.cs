@@ -28,7 +28,7 @@ namespace Pruebas
 			Assert.Equal(new object[] { 1, "rfc", true }, tabla.Rows[0].ItemArray);
 			Assert.Null(publicidad.Error);
 			PublicidadJallator anuncio = Assert.Single(publicidad.Result);
-			Assert.Equal(ServidorDePrueba.Url.Replace("ServicioJallaTor.asmx", "img/publicidad.png"), anuncio.URLImagenPublicitaria);
+			Assert.Equal(ServidorDePrueba.UrlImagen, anuncio.URLImagenPublicitaria);
 			Assert.Equal("http://proveedor.example/Publicidad.aspx", anuncio.LinkImagenPublicitaria);
 		}
 

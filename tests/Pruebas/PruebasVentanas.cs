@@ -90,7 +90,7 @@ namespace Pruebas
 				cierraAnuncios.Start();
 				ventana.Show();
 				Assert.True(Espera(() => ventana.ConfiguracionDescarga != null && anuncio != null, 60));
-				Assert.Equal(ServidorDePrueba.Url.Replace("ServicioJallaTor.asmx", "img/publicidad.png"), anuncio._publicidad.URLImagenPublicitaria);
+				Assert.Equal(ServidorDePrueba.UrlImagen, anuncio._publicidad.URLImagenPublicitaria);
 
 				Control<TextBox>(ventana, "txtRfc").Text = "AAA010101AAA";
 				Control<ComboBox>(ventana, "cmbTipoBusqueda").SelectedItem = TipoBusqueda.Emitidas;
@@ -121,7 +121,7 @@ namespace Pruebas
 			Process.Start("chmod", "+x " + abreEnlace).WaitForExit();
 			PublicidadJallator publicidad = new PublicidadJallator
 			{
-				URLImagenPublicitaria = ServidorDePrueba.Url.Replace("ServicioJallaTor.asmx", "img/publicidad.png"),
+				URLImagenPublicitaria = ServidorDePrueba.UrlImagen,
 				LinkImagenPublicitaria = abreEnlace
 			};
 			GestorPublicidadJallator.AgregaPublicidad(new List<PublicidadJallator> { publicidad });

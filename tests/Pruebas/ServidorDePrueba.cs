@@ -19,6 +19,11 @@ namespace Pruebas
 
 		public static string Url { get { return _url.Value; } }
 
+		/// <summary>
+		/// The ad image that the stand-in's data file lists.
+		/// </summary>
+		public static string UrlImagen { get { return Url.Replace("ServicioJallaTor.asmx", "img/publicidad.png"); } }
+
 		public static int PuertoLibre()
 		{
 			TcpListener escucha = new TcpListener(IPAddress.Loopback, 0);
