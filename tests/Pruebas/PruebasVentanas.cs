@@ -53,6 +53,7 @@ namespace Pruebas
 					splash.Show();
 					Control<CheckBox>(splash, "chkNoVolverAVer").Checked = true;
 					Control<Button>(splash, "btnComenzar").PerformClick();
+					Settings.Default.Reload();
 					Assert.True(Settings.Default.NoVolverAVer);
 					Form1 principal = Application.OpenForms.OfType<Form1>().Single();
 					principal.Close();
