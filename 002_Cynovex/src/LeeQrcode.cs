@@ -81,7 +81,7 @@ namespace Cynovex
 						}
 						// Stops at the first image that yields an issuer tax ID; later images are
 						// not examined.
-						if (rfcEmisor.Value.Length > 0) return;
+						if (rfcEmisor.Value.Length > 0) break;
 					}
 					catch
 					{ }
@@ -186,8 +186,9 @@ namespace Cynovex
 					catch
 					{
 						// Text fallback: only the identifier is recovered, placed at index 2 of a
-						// four-item array with empty tax IDs; reading the same stream again may
-						// fail, which the outer catch absorbs.
+						// four-item array with empty tax IDs; the stream is read again from its
+						// start, since the reader above consumed it.
+						PDFstream.Position = 0;
 						string uuid = GetUUID(PDFstream);
 						if (uuid.Length > 0)
 						{
@@ -254,14 +255,20 @@ namespace Cynovex
 				PdfReader lector = new PdfReader(FilePath);
 				if (lector != null)
 				{
-					for (int i = 1; i <= lector.NumberOfPages; i++)
+					try
 					{
-						ITextExtractionStrategy strategy = new SimpleTextExtractionStrategy();
-						string page = PdfTextExtractor.GetTextFromPage(lector, i, strategy);
-						page = Encoding.UTF8.GetString(Encoding.Convert(Encoding.Default, Encoding.UTF8, Encoding.Default.GetBytes(page)));
-						salida.Append(page);
+						for (int i = 1; i <= lector.NumberOfPages; i++)
+						{
+							ITextExtractionStrategy strategy = new SimpleTextExtractionStrategy();
+							string page = PdfTextExtractor.GetTextFromPage(lector, i, strategy);
+							page = Encoding.UTF8.GetString(Encoding.Convert(Encoding.Default, Encoding.UTF8, Encoding.Default.GetBytes(page)));
+							salida.Append(page);
+						}
 					}
-					lector.Close();
+					finally
+					{
+						lector.Close();
+					}
 				}
 				else return "";
 
@@ -334,6 +341,11 @@ namespace Cynovex
 			}
 			catch
 			{ }
+			finally
+			{
+				bitmap.Dispose();
+				img.Dispose();
+			}
 			return salida;
 		}
 		#endregion

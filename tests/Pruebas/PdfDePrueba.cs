@@ -9,11 +9,12 @@ using UglyToad.PdfPig.Writer;
 namespace Pruebas
 {
 	/// <summary>
-	/// Writes the test PDFs: a line of page text and, when given, a QR image as JPEG.
+	/// Writes the test PDFs: a line of page text and, when given, a QR image as JPEG, or as PNG,
+	/// which the iTextSharp stand-in cannot load.
 	/// </summary>
 	static class PdfDePrueba
 	{
-		public static string Crea(string texto, string textoQr = null)
+		public static string Crea(string texto, string textoQr = null, bool qrEnPng = false)
 		{
 			var documento = new PdfDocumentBuilder();
 			var pagina = documento.AddPage(595, 842);
@@ -22,10 +23,11 @@ namespace Pruebas
 			if (textoQr != null)
 			{
 				using (Image qr = EscribeQrcode.QrcodeImage(textoQr))
-				using (MemoryStream jpeg = new MemoryStream())
+				using (MemoryStream imagen = new MemoryStream())
 				{
-					qr.Save(jpeg, ImageFormat.Jpeg);
-					pagina.AddJpeg(jpeg.ToArray(), new PdfRectangle(40, 600, 190, 750));
+					qr.Save(imagen, qrEnPng ? ImageFormat.Png : ImageFormat.Jpeg);
+					if (qrEnPng) pagina.AddPng(imagen.ToArray(), new PdfRectangle(40, 600, 190, 750));
+					else pagina.AddJpeg(imagen.ToArray(), new PdfRectangle(40, 600, 190, 750));
 				}
 			}
 			string ruta = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".pdf");

@@ -59,6 +59,14 @@ namespace Pruebas
 		}
 
 		[Fact]
+		public void UnaImagenQueNoSeCargaDejaElUuidDelTexto()
+		{
+			string ruta = PdfDePrueba.Crea("Folio fiscal: " + Uuid, TextoQr, true);
+
+			Assert.Equal(new[] { "", "", Uuid.ToUpper(), "" }, LeeQrcode.Decodifica(ruta));
+		}
+
+		[Fact]
 		public void UnaRutaSinPdfNoSeLee()
 		{
 			string ruta = Path.ChangeExtension(PdfDePrueba.Crea("Folio fiscal: " + Uuid, TextoQr), ".txt");
