@@ -364,6 +364,7 @@ namespace DescargaCFDiWeb
             Image img = EscribeQrcode.QrcodeImage(QRCode);
             MemoryStream m = new MemoryStream();
             img.Save(m, ImageFormat.Jpeg);
+            img.Dispose();
             dt.Columns.Add(new DataColumn("Imagen", typeof(Byte[])));
             DataRow dr1 = dt.NewRow();
             dr1["Imagen"] = m.ToArray();
@@ -383,7 +384,9 @@ namespace DescargaCFDiWeb
             // AgregaParametrosAdicionalesReporte as the "cssparam" value.
             string temaFactura = "rgb(27, 161, 226)";
             // Throws if the logo file is missing under img beside the executable.
-            byte[] logotipoFactura = ImageToByteArray(Image.FromFile(RUTA_LOGO));
+            byte[] logotipoFactura;
+            using (Image logo = Image.FromFile(RUTA_LOGO))
+                logotipoFactura = ImageToByteArray(logo);
 
             DataRow drLogo = dtLogo.NewRow();
             drLogo["temaFactura"] = temaFactura;

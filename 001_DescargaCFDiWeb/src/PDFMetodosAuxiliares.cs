@@ -24,6 +24,7 @@ namespace DescargaCFDiWeb
 
             MemoryStream stream = new MemoryStream();
             lmgQRcode.Save(stream, ImageFormat.Jpeg);
+            lmgQRcode.Dispose();
 
             dtRestul.Columns.Add(new DataColumn("Imagen", typeof(byte[])));
 

@@ -231,7 +231,9 @@ namespace DescargaCFDiWeb
 
             String temaFactura = "rgb(27, 161, 226)";
             // A missing logo file throws FileNotFoundException and stops the build.
-            byte[] logotipoFactura = ImageToByteArray(Image.FromFile(RUTA_LOGO));
+            byte[] logotipoFactura;
+            using (Image logo = Image.FromFile(RUTA_LOGO))
+                logotipoFactura = ImageToByteArray(logo);
 
             // One-row table with the amount in words, the logo and the theme colour.
             DataTable table = new DataTable("DatosExtras");
