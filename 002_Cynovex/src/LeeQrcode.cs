@@ -86,10 +86,13 @@ namespace Cynovex
 					catch
 					{ }
 				}
-				lector.Close();
 			}
 			catch
 			{ }
+			finally
+			{
+				if (lector != null) lector.Close();
+			}
 			return;
 			#endregion
 		}
