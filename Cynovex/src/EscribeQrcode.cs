@@ -23,15 +23,7 @@ namespace Cynovex
 				// just alphanumerics.
 				qrCodeEncoder.QRCodeEncodeMode = QRCodeEncoder.ENCODE_MODE.BYTE;
 				qrCodeEncoder.QRCodeErrorCorrect = QRCodeEncoder.ERROR_CORRECTION.M;
-				System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-
-				QRCodeEncoder QREnc = qrCodeEncoder;
-				string data = codigo;
-				System.Text.Encoding QrEncoding = encoding;
-				Bitmap encodedBmp;
-				encodedBmp = QREnc.Encode(data, QrEncoding);
-				System.Drawing.Image retVal = (System.Drawing.Image)encodedBmp;
-				return retVal;
+				return qrCodeEncoder.Encode(codigo, System.Text.Encoding.UTF8);
 			}
 			catch (Exception)
 			{

@@ -107,8 +107,7 @@ namespace Cynovex
 		public static string[] Decodifica(Stream PDFstream)
 		{
 			if (PDFstream == null) return null;
-			string[] resultados = Decodificar(PDFstream);
-			return resultados;
+			return Decodificar(PDFstream);
 		}
 
 		/// <summary>
@@ -121,14 +120,12 @@ namespace Cynovex
 			// Rejects an empty path or one without a .pdf extension before touching the disk.
 			if (!archivoValido(PDFFile)) return null;
 
-			FileStream file = null;
-			Stream PDFstream = null;
 			string[] resultados = null;
 			if (File.Exists(PDFFile))
 			{
 				// The using block closes the file once decoding ends, including when Decodificar
 				// returns early.
-				using (PDFstream = file = File.OpenRead(PDFFile))
+				using (Stream PDFstream = File.OpenRead(PDFFile))
 				{
 					resultados = Decodificar(PDFstream);
 				}
@@ -239,7 +236,7 @@ namespace Cynovex
 			string regex = @"[a-f0-9A-F]{8}-[a-f0-9A-F]{4}-[a-f0-9A-F]{4}-[a-f0-9A-F]{4}-[a-f0-9AF]{12}";
 			Match match = Regex.Match(rd, regex, RegexOptions.IgnoreCase);
 			// Only the first match is returned, upper-cased; no match gives an empty string.
-			string UUID = (match.Success && match.Value != "") ? match.Value.ToString().ToUpper() : "";
+			string UUID = (match.Success && match.Value != "") ? match.Value.ToUpper() : "";
 			return UUID;
 		}
 
@@ -278,7 +275,7 @@ namespace Cynovex
 				string rd = Regex.Replace(salida.ToString(), "[\n\r\t]", "");
 				string regex = @"[a-f0-9A-F]{8}-[a-f0-9A-F]{4}-[a-f0-9A-F]{4}-[a-f0-9A-F]{4}-[a-f0-9AF]{12}";
 				Match match = Regex.Match(rd, regex, RegexOptions.IgnoreCase);
-				string UUID = (match.Success && match.Value != "") ? match.Value.ToString().ToUpper() : "";
+				string UUID = (match.Success && match.Value != "") ? match.Value.ToUpper() : "";
 				return UUID;
 			}
 			else return "";
