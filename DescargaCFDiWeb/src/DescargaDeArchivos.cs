@@ -46,7 +46,7 @@ namespace DescargaCFDiWeb
                 Periodo = periodo,
                 EmitidasRecibidas = clasificacion.ToString()
             };
-            return d.ObtenNombrePricipalZip(cArgumentos);
+            return d.ObtenNombrePrincipalZip(cArgumentos);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace DescargaCFDiWeb
             public string EmitidasRecibidas { get; set; }
         }
 
-        public string ObtenNombrePricipalZip(ArgumentosComparacionNivel01 args)
+        public string ObtenNombrePrincipalZip(ArgumentosComparacionNivel01 args)
         {
             Dictionary<string, string> valoresNivel01
             = new Dictionary<string, string>{

@@ -256,8 +256,7 @@ namespace DescargaCFDiWeb
             });
             dtChecklist.TableName = "DatosExtras";
 
-            // Uses the lower-case "total" column, which only the 3.2 path reads; a 3.3 DataSet
-            // without that column throws here.
+            // A column is found whatever its case, so a 3.3 DataSet's "Total" is read here too.
             string total = string.Format("{0:0.00}", Convert.ToDecimal(_xml.Tables["Comprobante"].Rows[0]["total"]));
             
             string moneda = string.Empty;
@@ -268,14 +267,14 @@ namespace DescargaCFDiWeb
             //si no contiene la columna moneda colocar MXN
             else moneda = "MXN";
 
-            Moneda monenaConvertida = ConvertStringToEnumMoneda(moneda);
+            Moneda monedaConvertida = ConvertStringToEnumMoneda(moneda);
 
             NumLetra numeroLetra = new NumLetra();
 
             
 
             DataRow drChecklist = dtChecklist.NewRow();
-            drChecklist["NumeroLetra"] = numeroLetra.Convertir(total, true, monenaConvertida);
+            drChecklist["NumeroLetra"] = numeroLetra.Convertir(total, true, monedaConvertida);
             drChecklist["NotasObservaciones"] = String.Empty;
             dtChecklist.Rows.Add(drChecklist);
             _xml.Tables.Add(dtChecklist);
@@ -314,9 +313,7 @@ namespace DescargaCFDiWeb
 
                     drImpuestosTraslados["importe"] = tasa.Suma;
 
-                    // The column is declared "displayTextTasaDeIVA"; DataTable column lookup is
-                    // case-insensitive, so this sets it.
-                    drImpuestosTraslados["displayTextTasaDeIva"] = tasa.Key.Tasa;
+                    drImpuestosTraslados["displayTextTasaDeIVA"] = tasa.Key.Tasa;
                     
                     dtTraslados2.Rows.Add(drImpuestosTraslados);
                 }
@@ -343,18 +340,18 @@ namespace DescargaCFDiWeb
         {
             // Splits on '.', so the result depends on the current culture writing a dot as the
             // decimal separator. Longer parts are not cut.
-            string parteArriba = total.Split('.')[0];
-            string parteAbajo = total.Contains(".") ? total.Split('.')[1] : "000000";
+            string parteEntera = total.Split('.')[0];
+            string parteDecimal = total.Contains(".") ? total.Split('.')[1] : "000000";
 
-            for (; parteArriba.Length < 10;)
+            while (parteEntera.Length < 10)
             {
-                parteArriba = parteArriba.Insert(0, "0");
+                parteEntera = parteEntera.Insert(0, "0");
             }
-            for(; parteAbajo .Length < 6;)
+            while (parteDecimal.Length < 6)
             {
-                parteAbajo = parteAbajo.Insert(parteAbajo.Length, "0");
+                parteDecimal = parteDecimal.Insert(parteDecimal.Length, "0");
             }
-            total = string.Format("{0}.{1}", parteArriba, parteAbajo);
+            total = string.Format("{0}.{1}", parteEntera, parteDecimal);
             return total;
         }
 

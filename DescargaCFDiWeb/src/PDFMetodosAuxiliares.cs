@@ -18,22 +18,22 @@ namespace DescargaCFDiWeb
         /// </summary>
         public static DataTable GeneraImagenQrcode(String QrCodeToTransform)
         {
-            DataTable dtRestul = new DataTable("QRCode"); 
+            DataTable dtResultado = new DataTable("QRCode"); 
 
-           Image lmgQRcode= EscribeQrcode.QrcodeImage(QrCodeToTransform);
+           Image imgQRcode= EscribeQrcode.QrcodeImage(QrCodeToTransform);
 
             MemoryStream stream = new MemoryStream();
-            lmgQRcode.Save(stream, ImageFormat.Jpeg);
-            lmgQRcode.Dispose();
+            imgQRcode.Save(stream, ImageFormat.Jpeg);
+            imgQRcode.Dispose();
 
-            dtRestul.Columns.Add(new DataColumn("Imagen", typeof(byte[])));
+            dtResultado.Columns.Add(new DataColumn("Imagen", typeof(byte[])));
 
-            var dr = dtRestul.NewRow();
+            var dr = dtResultado.NewRow();
             dr["Imagen"] = stream.ToArray();
 
-            dtRestul.Rows.Add(dr);
+            dtResultado.Rows.Add(dr);
 
-            return dtRestul;
+            return dtResultado;
 
         }
 
@@ -46,16 +46,16 @@ namespace DescargaCFDiWeb
         {
             string parteEntera = total.Split('.')[0];
             // A total without a decimal point gets a zero fraction.
-            string partedecimal = total.Contains(".") ? total.Split('.')[1] : "000000";
+            string parteDecimal = total.Contains(".") ? total.Split('.')[1] : "000000";
 
             // Agregar ceros por delante de la parte entera hasta que sea de 10 digitos
             while (parteEntera.Length < 10)
                 parteEntera = parteEntera.Insert(0, "0");
 
-            while (partedecimal.Length < 6)
-                partedecimal = partedecimal.Insert(partedecimal.Length, "0");
+            while (parteDecimal.Length < 6)
+                parteDecimal = parteDecimal.Insert(parteDecimal.Length, "0");
 
-            total = string.Format("{0}.{1}", parteEntera, partedecimal);
+            total = string.Format("{0}.{1}", parteEntera, parteDecimal);
 
             return total;
         }

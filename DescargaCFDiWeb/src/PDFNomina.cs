@@ -96,7 +96,7 @@ namespace DescargaCFDiWeb
             datosNomina = new DataSet();
 
             // Trimming removes whitespace before the XML declaration, which ReadXml would reject.
-            MemoryStream streamNomina = new MemoryStream(Encoding.UTF8.GetBytes(strXML.Trim().Trim()));
+            MemoryStream streamNomina = new MemoryStream(Encoding.UTF8.GetBytes(strXML.Trim()));
 
             datosNomina.ReadXml(streamNomina);
 
